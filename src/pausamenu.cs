@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class pausamenu : MonoBehaviour {
+	public GameObject ObjPausa;
+
 	public virtual void Start() {
 		// The panel starts hidden so play begins unpaused.
 		ObjPausa.SetActive(false);
