@@ -26,6 +26,7 @@ public partial class pausamenu : MonoBehaviour {
 	}
 
 	public virtual void Menu(string i) {
+		Time.timeScale = 1;
 		Application.LoadLevel("Menu");
 	}
 

@@ -44,7 +44,9 @@ public class ScriptsTests {
 	[Fact]
 	public void PausamenuMenuLoadsMenu() {
 		Application.loadedLevelName = null;
+		Time.timeScale = 0;
 		new pausamenu().Menu("");
 		Assert.Equal("Menu", Application.loadedLevelName);
+		Assert.Equal(1f, Time.timeScale);
 	}
 }
